@@ -111,7 +111,7 @@ namespace Launcher
             this.btnYAxis.TabIndex = 5;
             this.btnYAxis.Text = "Y-Axis (Pitch)";
             this.btnYAxis.UseVisualStyleBackColor = true;
-            this.btnYAxis.Click += new System.EventHandler(this.button1_Click);
+            this.btnYAxis.Click += new System.EventHandler(this.btnYAxis_Click);
             // 
             // btnXAxis
             // 

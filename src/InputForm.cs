@@ -94,7 +94,7 @@ namespace Launcher
             mapInput(true, ref this.configuration->xAxisId, lblXAxis);
         }
 
-        unsafe private void button1_Click(object sender, EventArgs e)
+        unsafe private void btnYAxis_Click(object sender, EventArgs e)
         {
             mapInput(true, ref this.configuration->yAxisId, lblYAxis);
         }
