@@ -151,39 +151,32 @@ namespace Launcher
         {
             // The control holds a percentage, so divide to get a fraction: the default 10 becomes
             // 0.1. Casting before dividing keeps the fractional part.
-            float newVal = ((float)this.nudDeadzone.Value) / 100;
-
-            this.configuration->joystickDeadZone = newVal;
+            this.configuration->joystickDeadZone = (float)this.nudDeadzone.Value / 100;
         }
 
         unsafe private void chkInvertXAxis_CheckedChanged(object sender, EventArgs e)
         {
-            bool newVal = chkInvertXAxis.Checked;
-            this.configuration->invertXAxis = newVal;
+            this.configuration->invertXAxis = chkInvertXAxis.Checked;
         }
 
         unsafe private void chkInvertYAxis_CheckedChanged(object sender, EventArgs e)
         {
-            bool newVal = chkInvertYAxis.Checked;
-            this.configuration->invertYAxis = newVal;
+            this.configuration->invertYAxis = chkInvertYAxis.Checked;
         }
 
         unsafe private void chkInvertZAxis_CheckedChanged(object sender, EventArgs e)
         {
-            bool newVal = chkInvertZAxis.Checked;
-            this.configuration->invertZAxis = newVal;
+            this.configuration->invertZAxis = chkInvertZAxis.Checked;
         }
 
         unsafe private void chkInvertThrottle_CheckedChanged(object sender, EventArgs e)
         {
-            bool newVal = chkInvertThrottle.Checked;
-            this.configuration->invertThrottle = newVal;
+            this.configuration->invertThrottle = chkInvertThrottle.Checked;
         }
 
         unsafe private void chkForceFeedback_CheckedChanged(object sender, EventArgs e)
         {
-            bool newVal = chkForceFeedback.Checked;
-            this.configuration->enableFeedback = newVal;
+            this.configuration->enableFeedback = chkForceFeedback.Checked;
         }
 
         unsafe private void radioJoystick_CheckedChanged(object sender, EventArgs e)
