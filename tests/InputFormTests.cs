@@ -77,7 +77,7 @@ public unsafe class InputFormTests : IDisposable
     /// <summary>Attaches a virtual joystick with 4 axes and 8 buttons, and opens it for the test's own moves.</summary>
     private void attachJoystick()
     {
-        SDL_Init(0x200);
+        SDL_Init(SDL.SDL_INIT_JOYSTICK);
         device = SDL_JoystickAttachVirtual(4, 4, 8, 0);
         joystick = SDL_JoystickOpen(device);
     }
